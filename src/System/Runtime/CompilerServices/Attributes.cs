@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 
 namespace System.Runtime.CompilerServices {
     /// <summary>
-    /// Declared locally so the compiler honours access-check bypass requests for named assemblies.
+    /// Declared locally so the runtime honours access-check bypass requests for named assemblies.
     /// </summary>
     [AttributeUsage(AttributeTargets.Assembly, AllowMultiple = true)]
     sealed class IgnoresAccessChecksToAttribute : Attribute
